@@ -33,8 +33,8 @@ namespace SyleNix.Mvvm.Commands
         public void Execute(object parameter)
         {
             // Text goes through new Uri(string), which throws UriFormatException for relative or
-            // malformed addresses.
-            var uri = parameter is Uri ? (Uri)parameter : new Uri(parameter.ToString());
+            // malformed addresses; no parameter leaves uri null, so nothing is opened.
+            var uri = parameter is Uri ? (Uri)parameter : parameter != null ? new Uri(parameter.ToString()) : null;
             if (uri != null && !String.IsNullOrEmpty(uri.OriginalString))
             {
                 // AbsoluteUri throws InvalidOperationException for a relative Uri object, so only
