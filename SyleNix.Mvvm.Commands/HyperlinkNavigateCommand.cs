@@ -39,10 +39,9 @@ namespace SyleNix.Mvvm.Commands
             {
                 // AbsoluteUri throws InvalidOperationException for a relative Uri object, so only
                 // absolute addresses get opened.
-                var absoluteUri = uri.AbsoluteUri;
                 // UseShellExecute defaults to true on .NET Framework, so the shell opens the
                 // address in the default browser.
-                Process.Start(new ProcessStartInfo(absoluteUri));
+                Process.Start(new ProcessStartInfo(uri.AbsoluteUri));
             }
         }
 
